@@ -92,7 +92,7 @@ namespace Voltron
             // path, so a change here must be made in all three.
             string path_config = Application.StartupPath + "\\config.json";
 
-            if (!System.IO.File.Exists(path_config))
+            if (!File.Exists(path_config))
             {
                 // On first run the defaults are written to disk before anything is read, so the
                 // read below always goes through the file rather than an in-memory default.
@@ -408,9 +408,9 @@ namespace Voltron
         private void BtnReset_Click(object sender, EventArgs e)
         {
             string path_config = Application.StartupPath + "\\config.json";
-            if (System.IO.File.Exists(path_config))
+            if (File.Exists(path_config))
             {
-                System.IO.File.Delete(path_config);
+                File.Delete(path_config);
                 this.initConfiguration(path_config);
                 if (MessageBox.Show("Per rendere effettive le modifiche riavviare il programma", "Voltron", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {

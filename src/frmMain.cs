@@ -949,7 +949,7 @@ namespace Voltron
         /// Returns an empty list when ElencoFileInviati.json does not exist yet, so the
         /// notification step then has nothing to poll.
         /// </summary>
-        private List<Documento> caricaListaFileInviati()
+        internal static List<Documento> caricaListaFileInviati()
         {
             string fileJson = Application.StartupPath + "\\ElencoFileInviati.json";
 

@@ -1292,5 +1292,29 @@ namespace Voltron.PrilalorService {
                 this.RaisePropertyChanged("cap");
             }
         }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=74)]
+        public int crediti {
+            get {
+                return this.creditiField;
+            }
+            set {
+                this.creditiField = value;
+                this.RaisePropertyChanged("crediti");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool creditiSpecified {
+            get {
+                return this.creditiFieldSpecified;
+            }
+            set {
+                this.creditiFieldSpecified = value;
+                this.RaisePropertyChanged("creditiSpecified");
+            }
+        }
     }
 }
