@@ -64,6 +64,7 @@ namespace Voltron
             notifyIcon1.Visible = true;
             notifyIcon1.Text = Properties.Settings.Default.NomeApplicazione;
             notifyIcon1.ContextMenuStrip = this.contextMenuStrip1;
+            notifyIcon1.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
         }
 
         public Configurazione Config { get; set; }
@@ -178,8 +179,8 @@ namespace Voltron
                     cartellaNotifiche = Config.CartellaLavoro + "\\" + datiAccesso.CodiceAzienda + "\\RicezioneNotifiche\\";
                     cartellaRicezioneAttiva = Config.CartellaLavoro + "\\" + datiAccesso.CodiceAzienda + "\\RicezioneAttivo\\";
                     cartellaLog = Config.CartellaLavoro + "\\" + datiAccesso.CodiceAzienda + "\\Log\\";
-                    cartellaConsAttiva = Config.CartellaConservazione + "\\" + datiAccesso.CodiceAzienda + "\\Conservazione\\Attiva\\";
-                    cartellaConsPassiva = Config.CartellaConservazione + "\\" + datiAccesso.CodiceAzienda + "\\Conservazione\\Passiva\\";
+                    cartellaConsAttiva = Config.CartellaLavoro + "\\" + datiAccesso.CodiceAzienda + "\\Conservazione\\Attiva\\";
+                    cartellaConsPassiva = Config.CartellaLavoro + "\\" + datiAccesso.CodiceAzienda + "\\Conservazione\\Passiva\\";
                 }
                 else
                 {
