@@ -48,7 +48,7 @@ namespace InvoiceService
                 XDocument richiesta = XDocument.Load(context.Request.InputStream);
                 XElement operazione = richiesta.Root.Element(Soap + "Body").Elements().First();
                 XElement arg0 = operazione.Element("arg0");
-                Console.WriteLine(operazione.Name.LocalName);
+                Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + operazione.Name.LocalName);
                 object valore = servizio.Esegui(operazione.Name.LocalName, arg0);
                 risposta = new XElement(Ws + operazione.Name.LocalName + "Response",
                     new XAttribute(XNamespace.Xmlns + "ns2", Ws),
@@ -69,6 +69,10 @@ namespace InvoiceService
             byte[] corpo = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
             context.Response.StatusCode = status;
             context.Response.ContentType = "text/xml; charset=utf-8";
+            // Each answer closes its connection: the program's client (Mono's WCF) at times sent
+            // its next request on a kept-alive connection that was never read, and waited out its
+            // one-minute timeout.
+            context.Response.KeepAlive = false;
             context.Response.ContentLength64 = corpo.Length;
             context.Response.OutputStream.Write(corpo, 0, corpo.Length);
             context.Response.Close();
