@@ -75,7 +75,7 @@ namespace Voltron.Tests
             using (new Ambiente())
             {
                 new Utente()
-                    .Usa<frmConfig>(configurazione => configurazione.Close())
+                    .Usa<frmConfig>(Ambiente.Chiudi)
                     .Esegui(() =>
                     {
                         frmMain finestra = Ambiente.Avvia();

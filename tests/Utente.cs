@@ -19,6 +19,7 @@ namespace Voltron.Tests
     {
         private readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> risposte = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         private readonly List<string> domande = new List<string>();
+        private Exception errore;
 
         /// <summary>The texts of the message boxes answered, in order.</summary>
         public IList<string> Domande { get { return domande; } }
@@ -50,7 +51,11 @@ namespace Voltron.Tests
             });
         }
 
-        /// <summary>The next form of type T is used by fai, which must close it.</summary>
+        /// <summary>
+        /// The next form of type T is used by fai, which must close it (Ambiente.Chiudi: the
+        /// program does not dispose the dialogs it shows, and under Mono a dialog finalized after
+        /// its owner was disposed ends the process).
+        /// </summary>
         public Utente Usa<T>(Action<T> fai) where T : Form
         {
             return Risponde(f => f is T, f => fai((T)f));
@@ -66,6 +71,8 @@ namespace Voltron.Tests
             var pronto = new ManualResetEvent(false);
             var thread = new Thread(() =>
             {
+                // As Program.Main sets it.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 controllo = new Control();
                 controllo.CreateControl();
                 pronto.Set();
@@ -84,7 +91,6 @@ namespace Voltron.Tests
         /// </summary>
         public void Esegui(Action passi)
         {
-            Exception errore = null;
             interfaccia.Value.Invoke(new Action(() =>
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -125,8 +131,20 @@ namespace Voltron.Tests
                 Form finestra = aperte.LastOrDefault(risposta.Key);
                 if (finestra != null)
                 {
+                    // Given from the dialog's own message loop, so that a dialog the answer opens
+                    // in turn (a click that asks a question) is answered too.
                     risposte.Dequeue();
-                    risposta.Value(finestra);
+                    finestra.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            risposta.Value(finestra);
+                        }
+                        catch (Exception ex)
+                        {
+                            errore = errore ?? ex;
+                        }
+                    }));
                     return;
                 }
             }

@@ -69,10 +69,6 @@ namespace InvoiceService
             byte[] corpo = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
             context.Response.StatusCode = status;
             context.Response.ContentType = "text/xml; charset=utf-8";
-            // Each answer closes its connection: the program's client (Mono's WCF) at times sent
-            // its next request on a kept-alive connection that was never read, and waited out its
-            // one-minute timeout.
-            context.Response.KeepAlive = false;
             context.Response.ContentLength64 = corpo.Length;
             context.Response.OutputStream.Write(corpo, 0, corpo.Length);
             context.Response.Close();
