@@ -9,8 +9,7 @@ dotnet build Voltron.sln
 dotnet stubs/InvoiceService/bin/Debug/net10.0/InvoiceService.dll > stubs/InvoiceService/bin/servizio.log 2>&1 &
 servizio=$!
 trap 'kill $servizio 2>/dev/null' EXIT
-for attesa in $(seq 100); do
-    (exec 3<>/dev/tcp/localhost/8765) 2>/dev/null && break
+until grep -q "in ascolto" stubs/InvoiceService/bin/servizio.log; do
     kill -0 $servizio || { cat stubs/InvoiceService/bin/servizio.log; exit 1; }
     sleep 0.1
 done
