@@ -9,9 +9,12 @@ dotnet build Voltron.sln
 dotnet stubs/InvoiceService/bin/Debug/net10.0/InvoiceService.dll &
 trap "kill $! 2>/dev/null" EXIT
 
+# From the program's folder, as on Windows: the relative folders of the configuration (the
+# default log folder Log\) are made beside it.
 export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all
+cd src/bin/Debug/net48
 if [ -n "$DISPLAY" ]; then
-    mono src/bin/Debug/net48/Voltron.exe
+    mono Voltron.exe
 else
-    xvfb-run -a mono src/bin/Debug/net48/Voltron.exe
+    xvfb-run -a mono Voltron.exe
 fi
