@@ -128,6 +128,13 @@ namespace Voltron.Tests
             return Utente.Campo<ContextMenuStrip>(finestra, "contextMenuStrip1").Items.OfType<ToolStripMenuItem>().Single(i => i.Text == voce);
         }
 
+        /// <summary>The rows of a list view, each as its cells joined by "/".</summary>
+        public static string[] Righe(ListView lista)
+        {
+            return lista.Items.Cast<ListViewItem>()
+                .Select(i => string.Join("/", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+        }
+
         /// <summary>A small electronic invoice from one VAT number to another.</summary>
         public static byte[] Fattura(string cedente, string cessionario)
         {

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Text;
 using Xunit;
 
 namespace Voltron.Tests

@@ -10,8 +10,7 @@ namespace Voltron.Tests
     {
         private static string[] Aziende(frmConfig configurazione)
         {
-            return Utente.Campo<ListView>(configurazione, "materialListView1").Items.Cast<ListViewItem>()
-                .Select(i => string.Join("/", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+            return Ambiente.Righe(Utente.Campo<ListView>(configurazione, "materialListView1"));
         }
 
         private static void Scrivi(frmConfig configurazione, string codice, string utente, string password)

@@ -94,8 +94,7 @@ namespace Voltron.Tests
                 string[] righe = null;
                 var utente = new Utente().Usa<frmListaDocumenti>(lista =>
                 {
-                    righe = Utente.Campo<ListView>(lista, "materialListView1").Items.Cast<ListViewItem>()
-                        .Select(i => string.Join("/", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+                    righe = Ambiente.Righe(Utente.Campo<ListView>(lista, "materialListView1"));
                     Ambiente.Chiudi(lista);
                 });
 
