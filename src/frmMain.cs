@@ -47,7 +47,9 @@ namespace Voltron
 
         /// <summary>
         /// The notify icon is rebuilt after InitializeComponent, so it shows the executable's own
-        /// icon and the application name from the settings.
+        /// icon and the application name from the settings. It leaves the tray when the process
+        /// ends (Environment.Exit in Esci and in frmConfig): under Mono a tray icon still shown
+        /// then is removed by its finalizer, which hangs the exit.
         /// </summary>
         public frmMain()
         {
@@ -65,6 +67,7 @@ namespace Voltron
             notifyIcon1.Text = Properties.Settings.Default.NomeApplicazione;
             notifyIcon1.ContextMenuStrip = this.contextMenuStrip1;
             notifyIcon1.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => notifyIcon1.Visible = false;
         }
 
         public Configurazione Config { get; set; }
