@@ -137,13 +137,20 @@ namespace Voltron
             }
 
             lstTimerAgg.Items.Add(new ComboboxItem("Spento", 0));
-            lstTimerAgg.Items.Add(new ComboboxItem("10 min", 60000));
-            lstTimerAgg.Items.Add(new ComboboxItem("20 min", 120000));
-            lstTimerAgg.Items.Add(new ComboboxItem("30 min", 180000));
-            lstTimerAgg.Items.Add(new ComboboxItem("60 min", 360000));
+            lstTimerAgg.Items.Add(new ComboboxItem("10 min", 600000));
+            lstTimerAgg.Items.Add(new ComboboxItem("20 min", 1200000));
+            lstTimerAgg.Items.Add(new ComboboxItem("30 min", 1800000));
+            lstTimerAgg.Items.Add(new ComboboxItem("60 min", 3600000));
             // Preselecting the first entry keeps SelectedItem non-null. Save reads its Value
-            // without a null check.
+            // without a null check. Then the saved interval is selected, so Save keeps it.
             lstTimerAgg.SelectedIndex = 0;
+            foreach (ComboboxItem voce in lstTimerAgg.Items)
+            {
+                if (voce.Value == Config.TimerAutomatico)
+                {
+                    lstTimerAgg.SelectedItem = voce;
+                }
+            }
         }
 
         /// <summary>

@@ -151,7 +151,7 @@ namespace Voltron
             {
                 if (dato.CodiceAzienda == textStripMenuItem)
                 {
-                    string url = string.Format("https://invoice-portal.example/angular/loginApp.html?codiceazienda={0}&nomeutente={1}&password={2}", dato.CodiceAzienda, dato.Utente, dato.Password);
+                    string url = string.Format("https://invoice-portal.example/angular/loginApp.html?codiceazienda={0}&nomeutente={1}&password={2}", Uri.EscapeDataString(dato.CodiceAzienda), Uri.EscapeDataString(dato.Utente), Uri.EscapeDataString(dato.Password));
                     Process.Start(url);
                     break;
                 }
@@ -292,30 +292,37 @@ namespace Voltron
         /// <summary>
         /// Runs one full cycle for every configured company. The timer is stopped for its whole
         /// length. Because each step calls Application.DoEvents, a tick that arrived during the
-        /// cycle could otherwise start a second cycle inside the first one.
+        /// cycle could otherwise start a second cycle inside the first one. It starts again however
+        /// the cycle ends, so a step that throws does not stop the later cycles.
         /// </summary>
         private void Aggiorna()
         {
             Cursor.Current = Cursors.WaitCursor;
             timer1.Enabled = false;
-            foreach (DatiAccesso dato in Config.ListaDatiAccesso)
+            try
             {
-                // The log folder is worked out here with the same rules as checkCartelle, so every
-                // company writes its own log.txt in multi-company mode.
-                string cartellaLog = string.Empty;
-                if (Config.Multiazienda)
+                foreach (DatiAccesso dato in Config.ListaDatiAccesso)
                 {
-                    cartellaLog = Config.CartellaLavoro + "\\" + dato.CodiceAzienda + "\\Log\\";
-                }
-                else
-                {
-                    cartellaLog = Config.CartellaLog;
-                }
+                    // The log folder is worked out here with the same rules as checkCartelle, so every
+                    // company writes its own log.txt in multi-company mode.
+                    string cartellaLog = string.Empty;
+                    if (Config.Multiazienda)
+                    {
+                        cartellaLog = Config.CartellaLavoro + "\\" + dato.CodiceAzienda + "\\Log\\";
+                    }
+                    else
+                    {
+                        cartellaLog = Config.CartellaLog;
+                    }
 
-                funzioni(dato, cartellaLog);
+                    funzioni(dato, cartellaLog);
+                }
             }
-            timer1.Enabled = true;
-            Cursor.Current = Cursors.Default;
+            finally
+            {
+                timer1.Enabled = true;
+                Cursor.Current = Cursors.Default;
+            }
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -398,13 +405,14 @@ namespace Voltron
                     // Chiamata al web-service
                     PrilalorService.docImportPaItem docImportPaItem = new PrilalorService.docImportPaItem();
                     docImportPaItem.utente = utente;
-                    byte[] xmlBytes = File.ReadAllBytes(file.FullName);
-                    docImportPaItem.fileName = file.Name;
-                    docImportPaItem.xmlDoc = xmlBytes;
-                    docImportPaItem.signAndSand = true;
 
                     try
                     {
+                        byte[] xmlBytes = File.ReadAllBytes(file.FullName);
+                        docImportPaItem.fileName = file.Name;
+                        docImportPaItem.xmlDoc = xmlBytes;
+                        docImportPaItem.signAndSand = true;
+
                         PrilalorService.prilalorInfo result = client.importFeAttivo(docImportPaItem);
 
                         appendToLog(String.Format(
@@ -1163,9 +1171,9 @@ namespace Voltron
 
                     PrilalorService.docImportPaItem result = client.getXmlFromP7m(docImportPaItem);
 
-                    // Every ".p7m" in the full path is removed, case-sensitively. For example,
-                    // "C:\F\a.xml.p7m" becomes "C:\F\a.xml".
-                    string filePath = fileName.Replace(".p7m", "");
+                    // A final ".p7m", in any case, is removed: "C:\F\a.xml.p7m" becomes "C:\F\a.xml".
+                    // A name without it gets ".xml" added, so the signed file is never overwritten.
+                    string filePath = fileName.EndsWith(".p7m", StringComparison.OrdinalIgnoreCase) ? fileName.Substring(0, fileName.Length - 4) : fileName + ".xml";
 
                     if (result.xmlDoc != null)
                     {
@@ -1212,9 +1220,9 @@ namespace Voltron
 
                     PrilalorService.docImportPaItem result = client.getPdfFromXml(docImportPaItem);
 
-                    // For example, "C:\F\fa.xml" gives "C:\F\fa.pdf". The replace is
-                    // case-sensitive and applies to every ".xml" in the path.
-                    string filePath = fileName.Replace(".xml", ".pdf");
+                    // For example, "C:\F\fa.xml" (or "fa.XML") gives "C:\F\fa.pdf". A name without
+                    // a final ".xml" gets ".pdf" added, so the invoice is never overwritten.
+                    string filePath = (fileName.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) ? fileName.Substring(0, fileName.Length - 4) : fileName) + ".pdf";
 
                     if (result.xmlDoc != null)
                     {

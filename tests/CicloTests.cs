@@ -55,23 +55,32 @@ namespace Voltron.Tests
             }
         }
 
+        /// <summary>A file that another program holds open, so that it can't be read (nor copied).</summary>
+        private static FileStream Bloccato(string percorso)
+        {
+            return new FileStream(percorso, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
+        }
+
         [Fact]
-        public void Invio_FatturaAccettataInSuccessScartataInErrorEntrambeNellElenco()
+        public void Invio_FatturaAccettataInSuccessScartataInErrorEntrambeNellElencoQuellaBloccataResta()
         {
             using (var ambiente = new Ambiente())
             {
-                string buona = Ambiente.NomeUnico("IT01234567890"), scartata = Ambiente.NomeUnico("scarto");
+                string buona = Ambiente.NomeUnico("IT01234567890"), scartata = Ambiente.NomeUnico("scarto"), bloccata = Ambiente.NomeUnico("bloccata");
                 Configurazione configurazione = ambiente.Configurazione(false, Ambiente.AZ1);
                 configurazione.AbilitaInvio = true;
                 Directory.CreateDirectory(configurazione.CartellaInvio);
                 File.WriteAllBytes(configurazione.CartellaInvio + buona, Ambiente.Fattura(Ambiente.PartitaIvaAZ1, Ambiente.PartitaIvaAZ2));
                 File.WriteAllText(configurazione.CartellaInvio + scartata, "non una fattura");
 
-                string log = Ciclo(configurazione);
+                string log;
+                using (Bloccato(configurazione.CartellaInvio + bloccata))
+                    log = Ciclo(configurazione);
 
                 Assert.True(File.Exists(ambiente.Cartella("Invio", "success") + buona), log);
                 Assert.True(File.Exists(ambiente.Cartella("Invio", "error") + scartata), log);
-                Assert.Empty(Directory.GetFiles(configurazione.CartellaInvio));
+                Assert.Equal(new[] { configurazione.CartellaInvio + bloccata }, Directory.GetFiles(configurazione.CartellaInvio));
+                Assert.Contains("Errore: Sharing violation on path " + configurazione.CartellaInvio + bloccata, log);
                 Assert.Equal(new[] { "AZ1/" + scartata, "AZ1/" + buona }.OrderBy(n => n), Ambiente.Inviati().OrderBy(n => n));
             }
         }
@@ -155,6 +164,22 @@ namespace Voltron.Tests
                 Assert.True(File.Exists(attiva + "error/rotta.xml"), log);
                 Assert.True(File.Exists(passiva + "success/ricevuta.xml"), log);
                 Assert.Empty(Directory.GetFiles(attiva).Concat(Directory.GetFiles(passiva)));
+
+                // A file that can't be read may stop the cycle, but not the timer.
+                using (Bloccato(attiva + "bloccata.xml"))
+                    new Utente().Esegui(() =>
+                    {
+                        frmMain finestra = Ambiente.Avvia();
+                        try
+                        {
+                            Ambiente.ControlloManuale(finestra);
+                        }
+                        catch (IOException)
+                        {
+                        }
+                        Assert.True(Utente.Campo<System.Windows.Forms.Timer>(finestra, "timer1").Enabled);
+                        Ambiente.Chiudi(finestra);
+                    });
             }
         }
 

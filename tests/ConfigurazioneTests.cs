@@ -43,6 +43,7 @@ namespace Voltron.Tests
             using (var ambiente = new Ambiente())
             {
                 Configurazione configurazione = ambiente.Configurazione(false, Ambiente.AZ1);
+                configurazione.TimerAutomatico = 20 * 60000;
                 Ambiente.Scrivi(configurazione);
                 string nuovaInvio = ambiente.Cartella("AltroInvio");
                 string[] mostrate = null;
@@ -52,7 +53,8 @@ namespace Voltron.Tests
                     .Usa<frmConfig>(finestra =>
                     {
                         mostrate = new[] { "lblInvio", "lblRicezione", "lblCartellaNotifiche", "lblRicezioneAttivo", "lblLavoro", "lblConservazione" }
-                            .Select(campo => Utente.Campo<TextBox>(finestra, campo).Text).Concat(Aziende(finestra)).ToArray();
+                            .Select(campo => Utente.Campo<TextBox>(finestra, campo).Text).Concat(Aziende(finestra))
+                            .Concat(new[] { Utente.Campo<ComboBox>(finestra, "lstTimerAgg").Text }).ToArray();
                         Utente.Campo<TextBox>(finestra, "lblInvio").Text = nuovaInvio;
                         Utente.Campo<CheckBox>(finestra, "chkInvio").Checked = true;
                         Premi(finestra, "Salva");
@@ -69,11 +71,12 @@ namespace Voltron.Tests
                 });
 
                 Assert.Equal(new[] { configurazione.CartellaInvio, configurazione.CartellaRicezione, configurazione.CartellaNotifiche,
-                    configurazione.CartellaRicezioneAttiva, configurazione.CartellaLavoro, configurazione.CartellaConservazione, "AZ1/u1/p1" }, mostrate);
+                    configurazione.CartellaRicezioneAttiva, configurazione.CartellaLavoro, configurazione.CartellaConservazione, "AZ1/u1/p1", "20 min" }, mostrate);
                 Assert.Equal(new[] { "Modificare la configurazione?", "Per rendere effettive le modifiche riavviare il programma" }, utente.Domande);
                 Configurazione salvata = Ambiente.LeggiConfigurazione();
                 Assert.Equal(nuovaInvio, salvata.CartellaInvio);
                 Assert.True(salvata.AbilitaInvio);
+                Assert.Equal(20 * 60000, salvata.TimerAutomatico);
                 Assert.Equal(nuovaInvio, principale.Config.CartellaInvio);
             }
         }

@@ -14,12 +14,13 @@ namespace Voltron.Tests
             return Path.Combine(Application.StartupPath, "Dati", nome);
         }
 
-        private static void Menu(Utente utente, string voce)
+        private static void Menu(Utente utente, string voce, int volte = 1)
         {
             utente.Esegui(() =>
             {
                 frmMain finestra = Ambiente.Avvia();
-                Ambiente.Menu(finestra, voce).PerformClick();
+                for (int volta = 0; volta < volte; volta++)
+                    Ambiente.Menu(finestra, voce).PerformClick();
                 Ambiente.Chiudi(finestra);
             });
         }
@@ -32,14 +33,18 @@ namespace Voltron.Tests
                 Ambiente.Scrivi(ambiente.Configurazione(false, Ambiente.AZ1));
                 byte[] firmato = File.ReadAllBytes(Dati("fattura.xml.p7m"));
                 string der = Path.Combine(ambiente.Radice, "der.xml.p7m"), base64 = Path.Combine(ambiente.Radice, "base64.xml.p7m");
+                string maiuscolo = Path.Combine(ambiente.Radice, "MAIUSCOLO.XML.P7M");
                 File.WriteAllBytes(der, firmato);
                 File.WriteAllText(base64, Convert.ToBase64String(firmato));
+                File.WriteAllBytes(maiuscolo, firmato);
 
-                Menu(new Utente().Sceglie(der, base64), "Rimuovi Firma");
+                Menu(new Utente().Sceglie(der, base64, maiuscolo), "Rimuovi Firma");
 
                 byte[] xml = File.ReadAllBytes(Dati("fattura.xml"));
                 Assert.Equal(xml, File.ReadAllBytes(Path.Combine(ambiente.Radice, "der.xml")));
                 Assert.Equal(xml, File.ReadAllBytes(Path.Combine(ambiente.Radice, "base64.xml")));
+                Assert.Equal(xml, File.ReadAllBytes(Path.Combine(ambiente.Radice, "MAIUSCOLO.XML")));
+                Assert.Equal(firmato, File.ReadAllBytes(maiuscolo));
             }
         }
 
@@ -49,15 +54,18 @@ namespace Voltron.Tests
             using (var ambiente = new Ambiente())
             {
                 Ambiente.Scrivi(ambiente.Configurazione(false, Ambiente.AZ1));
-                string xml = Path.Combine(ambiente.Radice, "fattura.xml");
+                string xml = Path.Combine(ambiente.Radice, "fattura.xml"), maiuscolo = Path.Combine(ambiente.Radice, "MAIUSCOLO.XML");
                 File.Copy(Dati("fattura.xml"), xml);
-                var utente = new Utente().Sceglie(xml).Conferma("No");
+                File.Copy(Dati("fattura.xml"), maiuscolo);
+                var utente = new Utente().Sceglie(xml).Conferma("No").Sceglie(maiuscolo).Conferma("No");
 
-                Menu(utente, "Stampa da XML");
+                Menu(utente, "Stampa da XML", 2);
 
                 byte[] pdf = File.ReadAllBytes(Path.Combine(ambiente.Radice, "fattura.pdf"));
                 Assert.StartsWith("%PDF-", Encoding.ASCII.GetString(pdf, 0, 5));
-                Assert.Equal(new[] { "Vuoi aprire il file?" }, utente.Domande);
+                Assert.Equal(pdf, File.ReadAllBytes(Path.Combine(ambiente.Radice, "MAIUSCOLO.pdf")));
+                Assert.Equal(File.ReadAllBytes(Dati("fattura.xml")), File.ReadAllBytes(maiuscolo));
+                Assert.Equal(new[] { "Vuoi aprire il file?", "Vuoi aprire il file?" }, utente.Domande);
             }
         }
     }
