@@ -58,7 +58,7 @@ namespace Voltron
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             FolderBrowserDialog diag_open = new FolderBrowserDialog();
-            diag_open.SelectedPath = Voltron.Properties.Settings.Default.CartellaInvio;
+            diag_open.SelectedPath = Voltron.Properties.Settings.Default.CartellaLavoro;
 
             DialogResult risultato = diag_open.ShowDialog();
             if (risultato == DialogResult.OK)
@@ -447,7 +447,7 @@ namespace Voltron
         {
 
             FolderBrowserDialog diag_open = new FolderBrowserDialog();
-            diag_open.SelectedPath = Voltron.Properties.Settings.Default.CartellaRicezione;
+            diag_open.SelectedPath = Voltron.Properties.Settings.Default.CartellaNotifiche;
 
             DialogResult risultato = diag_open.ShowDialog();
             if (risultato == DialogResult.OK)

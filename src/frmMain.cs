@@ -1075,11 +1075,11 @@ namespace Voltron
 
         /// <summary>
         /// Closing the window only hides it to the tray. The application keeps running and the
-        /// timer keeps firing until mnuEsci allows the close.
+        /// timer keeps firing until mnuEsci allows the close, or Windows shuts down.
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!AllowClose)
+            if (!AllowClose && e.CloseReason != CloseReason.WindowsShutDown)
             {
                 e.Cancel = true;
                 this.Hide();
@@ -1129,7 +1129,10 @@ namespace Voltron
 
         private void materialRaisedButton2_Click(object sender, EventArgs e)
         {
-            Aggiorna();
+            // The timer is off while a cycle runs (Aggiorna), so a click that a step's DoEvents
+            // hands on then starts no second cycle inside it.
+            if (timer1.Enabled)
+                Aggiorna();
         }
 
         private void frmMain_Activated(object sender, EventArgs e)

@@ -76,5 +76,23 @@ namespace Voltron.Properties {
                 return ((string)(this["CartellaConservazione"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Voltron\\")]
+        public string CartellaLavoro {
+            get {
+                return ((string)(this["CartellaLavoro"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Voltron\\Notifiche\\")]
+        public string CartellaNotifiche {
+            get {
+                return ((string)(this["CartellaNotifiche"]));
+            }
+        }
     }
 }
