@@ -292,37 +292,30 @@ namespace Voltron
         /// <summary>
         /// Runs one full cycle for every configured company. The timer is stopped for its whole
         /// length. Because each step calls Application.DoEvents, a tick that arrived during the
-        /// cycle could otherwise start a second cycle inside the first one. It starts again however
-        /// the cycle ends, so a step that throws does not stop the later cycles.
+        /// cycle could otherwise start a second cycle inside the first one.
         /// </summary>
         private void Aggiorna()
         {
             Cursor.Current = Cursors.WaitCursor;
             timer1.Enabled = false;
-            try
+            foreach (DatiAccesso dato in Config.ListaDatiAccesso)
             {
-                foreach (DatiAccesso dato in Config.ListaDatiAccesso)
+                // The log folder is worked out here with the same rules as checkCartelle, so every
+                // company writes its own log.txt in multi-company mode.
+                string cartellaLog = string.Empty;
+                if (Config.Multiazienda)
                 {
-                    // The log folder is worked out here with the same rules as checkCartelle, so every
-                    // company writes its own log.txt in multi-company mode.
-                    string cartellaLog = string.Empty;
-                    if (Config.Multiazienda)
-                    {
-                        cartellaLog = Config.CartellaLavoro + "\\" + dato.CodiceAzienda + "\\Log\\";
-                    }
-                    else
-                    {
-                        cartellaLog = Config.CartellaLog;
-                    }
-
-                    funzioni(dato, cartellaLog);
+                    cartellaLog = Config.CartellaLavoro + "\\" + dato.CodiceAzienda + "\\Log\\";
                 }
+                else
+                {
+                    cartellaLog = Config.CartellaLog;
+                }
+
+                funzioni(dato, cartellaLog);
             }
-            finally
-            {
-                timer1.Enabled = true;
-                Cursor.Current = Cursors.Default;
-            }
+            timer1.Enabled = true;
+            Cursor.Current = Cursors.Default;
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -1129,10 +1122,7 @@ namespace Voltron
 
         private void materialRaisedButton2_Click(object sender, EventArgs e)
         {
-            // The timer is off while a cycle runs (Aggiorna), so a click that a step's DoEvents
-            // hands on then starts no second cycle inside it.
-            if (timer1.Enabled)
-                Aggiorna();
+            Aggiorna();
         }
 
         private void frmMain_Activated(object sender, EventArgs e)

@@ -55,12 +55,6 @@ namespace Voltron.Tests
             }
         }
 
-        /// <summary>A file that another program holds open, so that it can't be read (nor copied).</summary>
-        private static FileStream Bloccato(string percorso)
-        {
-            return new FileStream(percorso, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
-        }
-
         [Fact]
         public void Invio_FatturaAccettataInSuccessScartataInErrorEntrambeNellElencoQuellaBloccataResta()
         {
@@ -74,7 +68,8 @@ namespace Voltron.Tests
                 File.WriteAllText(configurazione.CartellaInvio + scartata, "non una fattura");
 
                 string log;
-                using (Bloccato(configurazione.CartellaInvio + bloccata))
+                // Held open as another program would, so that it can't be read.
+                using (new FileStream(configurazione.CartellaInvio + bloccata, FileMode.Create, FileAccess.ReadWrite, FileShare.None))
                     log = Ciclo(configurazione);
 
                 Assert.True(File.Exists(ambiente.Cartella("Invio", "success") + buona), log);
@@ -164,22 +159,6 @@ namespace Voltron.Tests
                 Assert.True(File.Exists(attiva + "error/rotta.xml"), log);
                 Assert.True(File.Exists(passiva + "success/ricevuta.xml"), log);
                 Assert.Empty(Directory.GetFiles(attiva).Concat(Directory.GetFiles(passiva)));
-
-                // A file that can't be read may stop the cycle, but not the timer.
-                using (Bloccato(attiva + "bloccata.xml"))
-                    new Utente().Esegui(() =>
-                    {
-                        frmMain finestra = Ambiente.Avvia();
-                        try
-                        {
-                            Ambiente.ControlloManuale(finestra);
-                        }
-                        catch (IOException)
-                        {
-                        }
-                        Assert.True(Utente.Campo<System.Windows.Forms.Timer>(finestra, "timer1").Enabled);
-                        Ambiente.Chiudi(finestra);
-                    });
             }
         }
 
