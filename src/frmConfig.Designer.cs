@@ -354,7 +354,7 @@ namespace Voltron
             this.materialRaisedButton2.TabIndex = 32;
             this.materialRaisedButton2.Text = "AGGIUNGI";
             this.materialRaisedButton2.UseVisualStyleBackColor = true;
-            this.materialRaisedButton2.Click += new System.EventHandler(this.materialFlatButton2_Click);
+            this.materialRaisedButton2.Click += new System.EventHandler(this.materialRaisedButton2_Click);
             // 
             // materialRaisedButton3
             // 
@@ -370,7 +370,7 @@ namespace Voltron
             this.materialRaisedButton3.TabIndex = 33;
             this.materialRaisedButton3.Text = "ELIMINA";
             this.materialRaisedButton3.UseVisualStyleBackColor = true;
-            this.materialRaisedButton3.Click += new System.EventHandler(this.materialFlatButton1_Click);
+            this.materialRaisedButton3.Click += new System.EventHandler(this.materialRaisedButton3_Click);
             // 
             // materialLabel1
             // 

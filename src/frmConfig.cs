@@ -205,8 +205,8 @@ namespace Voltron
                 Utente = "utente",
                 Password = "password"
             };
-            List <DatiAccesso> up = new List<DatiAccesso>();
-            up.Add(datiAccesso);
+            List<DatiAccesso> lista = new List<DatiAccesso>();
+            lista.Add(datiAccesso);
 
             Configurazione nuovoFileConfigurazione = new Configurazione
             {
@@ -217,7 +217,7 @@ namespace Voltron
                 CartellaRicezioneAttiva = @"C:\Voltron\RicezioneAttivo\",
                 CartellaConservazione = @"C:\Voltron\Conservazione\",
                 CartellaLog = @"Log\",
-                ListaDatiAccesso = up,
+                ListaDatiAccesso = lista,
                 Multiazienda = false,
                 AbilitaInvio = true,
                 AbilitaRicezionePassivo = true,
@@ -315,7 +315,7 @@ namespace Voltron
         /// single-company mode the list is always replaced by the new entry. If an entry exists and
         /// the user answers No, the list stays as it was, but the fields are still cleared below.
         /// </summary>
-        private void materialFlatButton2_Click(object sender, EventArgs e)
+        private void materialRaisedButton2_Click(object sender, EventArgs e)
         {
 
             if (!this.Config.Multiazienda)
@@ -387,7 +387,7 @@ namespace Voltron
         /// Find returns the first entry whose code matches, or null when none does. Removing null
         /// leaves the list unchanged, so an unknown code does nothing.
         /// </summary>
-        private void materialFlatButton1_Click(object sender, EventArgs e)
+        private void materialRaisedButton3_Click(object sender, EventArgs e)
         {
             this.Config.ListaDatiAccesso.Remove(this.Config.ListaDatiAccesso.Find(l =>
                 l.CodiceAzienda.Equals(this.txtCodiceAzienda.Text)

@@ -76,7 +76,7 @@ namespace Voltron
         /// The timer is stopped until Config has been loaded and the folders exist. The designer
         /// enables it with 30000 ms, and this handler replaces that with the TimerTick setting.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             timer1.Enabled = false;
             this.Text = Properties.Settings.Default.NomeApplicazione;
@@ -146,10 +146,10 @@ namespace Voltron
         private void apriPagina(object sender, EventArgs e)
         {
             var toolStripMenuItem = (ToolStripMenuItem)sender;
-            var textStripMenuItem = toolStripMenuItem.Text;
+            var codiceAzienda = toolStripMenuItem.Text;
             foreach (DatiAccesso dato in Config.ListaDatiAccesso)
             {
-                if (dato.CodiceAzienda == textStripMenuItem)
+                if (dato.CodiceAzienda == codiceAzienda)
                 {
                     string url = string.Format("https://invoice-portal.example/angular/loginApp.html?codiceazienda={0}&nomeutente={1}&password={2}", Uri.EscapeDataString(dato.CodiceAzienda), Uri.EscapeDataString(dato.Utente), Uri.EscapeDataString(dato.Password));
                     Process.Start(url);
@@ -1015,7 +1015,7 @@ namespace Voltron
         /// The timer stays off while the question and frmConfig are open, so no cycle runs against
         /// a configuration that is being edited. The new config.json is read back afterwards.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void materialRaisedButton1_Click(object sender, EventArgs e)
         {
             timer1.Enabled = false;
 
@@ -1080,8 +1080,8 @@ namespace Voltron
         }
 
         /// <summary>
-        /// Same flow as button1_Click: the timer is paused and Config is reloaded from config.json
-        /// after the dialog.
+        /// Same flow as materialRaisedButton1_Click: the timer is paused and Config is reloaded from
+        /// config.json after the dialog.
         /// </summary>
         private void configurazioneToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1373,7 +1373,7 @@ namespace Voltron
             this.materialRaisedButton1.Text = "CONFIGURAZIONE";
             this.materialRaisedButton1.UseVisualStyleBackColor = true;
             this.materialRaisedButton1.Visible = false;
-            this.materialRaisedButton1.Click += new System.EventHandler(this.button1_Click);
+            this.materialRaisedButton1.Click += new System.EventHandler(this.materialRaisedButton1_Click);
             // 
             // notifyIcon1
             // 
@@ -1550,7 +1550,7 @@ namespace Voltron
             this.Name = "frmMain";
             this.Activated += new System.EventHandler(this.frmMain_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMain_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             this.contextMenuStrip1.ResumeLayout(false);
             this.pnlAzienda.ResumeLayout(false);
             this.pnlAzienda.PerformLayout();
