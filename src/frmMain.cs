@@ -412,8 +412,8 @@ namespace Voltron
                             "File:{0,-35} Esito:{1, -3} Codice:{2, -10} Descrizione:{3}",
                             docImportPaItem.fileName,
                             result.esito.ToString(),
-                            (result.codice ?? String.Empty).ToString(),
-                            (result.descrizione ?? String.Empty).ToString()),
+                            result.codice ?? String.Empty,
+                            result.descrizione ?? String.Empty),
                             cartellaLog,
                             Color.GreenYellow,
                             true);
@@ -505,8 +505,8 @@ namespace Voltron
                             "File Attivo:{0,-35} Esito:{1, -3} Codice:{2, -10} Descrizione:{3}",
                             docImportPaItem.fileName,
                             result.esito.ToString(),
-                            (result.codice ?? String.Empty).ToString(),
-                            (result.descrizione ?? String.Empty).ToString()),
+                            result.codice ?? String.Empty,
+                            result.descrizione ?? String.Empty),
                             cartellaLog,
                             Color.GreenYellow,
                             true);
@@ -575,8 +575,8 @@ namespace Voltron
                             "File Passivo:{0,-35} Esito:{1, -3} Codice:{2, -10} Descrizione:{3}",
                             docImportPaItem.fileName,
                             result.esito.ToString(),
-                            (result.codice ?? String.Empty).ToString(),
-                            (result.descrizione ?? String.Empty).ToString()),
+                            result.codice ?? String.Empty,
+                            result.descrizione ?? String.Empty),
                             cartellaLog,
                             Color.GreenYellow,
                             true);
@@ -634,21 +634,15 @@ namespace Voltron
 
             if (Directory.Exists(cartellaRicezione))
             {
-                DirectoryInfo dir = new DirectoryInfo(cartellaRicezione);
-
                 // Chiamare il metodo getFeRicevute dal web service
                 PrilalorService.FatturaElettronicaServiceClient client = new PrilalorService.FatturaElettronicaServiceClient();
 
                 // Codice azienda su cui effettuare l'operazione di get delle fatture
                 PrilalorService.utente utente = new PrilalorService.utente();
-                PrilalorService.docFeFilter filter = new PrilalorService.docFeFilter();
-
                 utente.codiceAzienda = datiAccesso.CodiceAzienda;
                 // Utente e password della login
                 utente.username = datiAccesso.Utente;
                 utente.password = datiAccesso.Password;
-
-                filter.utente = utente;
 
                 // Chiamata al web-service
                 PrilalorService.docImportPaItem docImportPaItem = new PrilalorService.docImportPaItem();
@@ -726,8 +720,6 @@ namespace Voltron
 
             if (Directory.Exists(cartellaRicezione))
             {
-                DirectoryInfo dir = new DirectoryInfo(cartellaRicezione);
-
                 // Chiamare il metodo getFeInviate dal web service
                 PrilalorService.FatturaElettronicaServiceClient client = new PrilalorService.FatturaElettronicaServiceClient();
 
@@ -844,9 +836,9 @@ namespace Voltron
                             appendToLog(String.Format(
                                 "Stato:{0} Codice:{1} File:{2} Descrizione:{3}",
                                 result[i].stato.ToString().PadRight(3, ' '),
-                                (result[i].codice ?? String.Empty).ToString().PadRight(15, ' '),
-                                (result[i].nomeFile ?? String.Empty).ToString().PadRight(30, ' '),
-                                (result[i].descrizione ?? String.Empty)),
+                                (result[i].codice ?? String.Empty).PadRight(15, ' '),
+                                (result[i].nomeFile ?? String.Empty).PadRight(30, ' '),
+                                result[i].descrizione ?? String.Empty),
                                 cartellaLog);
 
                             try
@@ -993,8 +985,6 @@ namespace Voltron
             }
             this.txtLog.AppendText(s, colore);
 
-            StringBuilder _stringBuilder = new StringBuilder();
-            _stringBuilder.Append(s);
             if (!Directory.Exists(cartellaLog))
             {
                 Directory.CreateDirectory(cartellaLog);
@@ -1002,8 +992,7 @@ namespace Voltron
             // "log.txt" is appended to the folder path as is, so cartellaLog must end with a
             // separator. The per-company paths end with "\Log\", and Config.CartellaLog needs to
             // end the same way.
-            File.AppendAllText(cartellaLog + @"log.txt", _stringBuilder.ToString());
-            _stringBuilder.Clear();
+            File.AppendAllText(cartellaLog + @"log.txt", s);
         }
 
         private void lblLog_Click(object sender, EventArgs e)
