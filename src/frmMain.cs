@@ -9,7 +9,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Net;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using Voltron.PrilalorService;
